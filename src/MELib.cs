@@ -1,0 +1,1117 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+namespace MELib
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class IMEViewEvent_SinkHelper : IMEViewEvent
+	{
+		public void SaveControlEvent(sbyte a)
+		{
+			bool flag = this.m_SaveControlEventDelegate != null;
+			if (flag)
+			{
+				this.m_SaveControlEventDelegate(a);
+			}
+		}
+
+		internal IMEViewEvent_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+			this.m_SaveControlEventDelegate = null;
+		}
+
+		public int m_dwCookie;
+
+		public IMEViewEvent_SaveControlEventEventHandler m_SaveControlEventDelegate;
+	}
+
+	internal sealed partial class IMEViewEvent_EventProvider : IMEViewEvent_Event, IDisposable
+	{
+		private void Init()
+		{
+			IConnectionPoint connectionPoint = null;
+			Guid guid = new Guid(new byte[]
+			{
+				192,
+				69,
+				227,
+				176,
+				204,
+				50,
+				156,
+				65,
+				148,
+				26,
+				51,
+				53,
+				246,
+				236,
+				180,
+				174
+			});
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public event IMEViewEvent_SaveControlEventEventHandler SaveControlEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEViewEvent_SinkHelper imeviewEvent_SinkHelper = new IMEViewEvent_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imeviewEvent_SinkHelper, out cookie);
+					imeviewEvent_SinkHelper.m_dwCookie = cookie;
+					imeviewEvent_SinkHelper.m_SaveControlEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imeviewEvent_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEViewEvent_SinkHelper imeviewEvent_SinkHelper = (IMEViewEvent_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imeviewEvent_SinkHelper.m_SaveControlEventDelegate != null && imeviewEvent_SinkHelper.m_SaveControlEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imeviewEvent_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public IMEViewEvent_EventProvider(object connectionPointContainer)
+		{
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+		}
+
+		public void Dispose()
+		{
+			this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			GC.SuppressFinalize(this);
+		}
+
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+	}
+
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class IMEViewEvent2_SinkHelper : IMEViewEvent2
+	{
+		public void SaveControlEvent(sbyte a)
+		{
+			bool flag = this.m_SaveControlEventDelegate != null;
+			if (flag)
+			{
+				this.m_SaveControlEventDelegate(a);
+			}
+		}
+
+		public void OnDrawItem(IMEView ps, ref object pDraw, ref bool pHandled)
+		{
+			bool flag = this.m_OnDrawItemDelegate != null;
+			if (flag)
+			{
+				this.m_OnDrawItemDelegate(ps, ref pDraw, out pHandled);
+			}
+		}
+
+		internal IMEViewEvent2_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+			this.m_SaveControlEventDelegate = null;
+			this.m_OnDrawItemDelegate = null;
+		}
+
+		public int m_dwCookie;
+
+		public IMEViewEvent_SaveControlEventEventHandler_2 m_SaveControlEventDelegate;
+
+		public IMEViewEvent2_OnDrawItemEventHandler m_OnDrawItemDelegate;
+	}
+
+	internal sealed partial class IMEViewEvent2_EventProvider : IMEViewEvent2_Event, IDisposable
+	{
+		private void Init()
+		{
+			IConnectionPoint connectionPoint = null;
+			Guid guid = new Guid(new byte[]
+			{
+				226,
+				217,
+				232,
+				7,
+				79,
+				85,
+				233,
+				70,
+				175,
+				145,
+				216,
+				111,
+				111,
+				218,
+				1,
+				105
+			});
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public event IMEViewEvent_SaveControlEventEventHandler_2 SaveControlEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = new IMEViewEvent2_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imeviewEvent2_SinkHelper, out cookie);
+					imeviewEvent2_SinkHelper.m_dwCookie = cookie;
+					imeviewEvent2_SinkHelper.m_SaveControlEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imeviewEvent2_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = (IMEViewEvent2_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imeviewEvent2_SinkHelper.m_SaveControlEventDelegate != null && imeviewEvent2_SinkHelper.m_SaveControlEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imeviewEvent2_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public event IMEViewEvent2_OnDrawItemEventHandler OnDrawItem
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = new IMEViewEvent2_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imeviewEvent2_SinkHelper, out cookie);
+					imeviewEvent2_SinkHelper.m_dwCookie = cookie;
+					imeviewEvent2_SinkHelper.m_OnDrawItemDelegate = value;
+					this.m_aEventSinkHelpers.Add(imeviewEvent2_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = (IMEViewEvent2_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imeviewEvent2_SinkHelper.m_OnDrawItemDelegate != null && imeviewEvent2_SinkHelper.m_OnDrawItemDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imeviewEvent2_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public IMEViewEvent2_EventProvider(object connectionPointContainer)
+		{
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+		}
+
+		public void Dispose()
+		{
+			this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			GC.SuppressFinalize(this);
+		}
+
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+	}
+
+	public enum EGraficEngine
+	{
+		geGDI,
+		geOPENGL,
+		geOPAL
+	}
+
+	public enum EPenStyle
+	{
+		pstNULL = 10,
+		pstDASHDOTDOT,
+		pstDOT,
+		pstDASH,
+		pstDASHDOT,
+		pstSOLID
+	}
+
+	public enum EFillStyle
+	{
+		flNULL = 10,
+		flVERTICAL,
+		flBDIAGONAL,
+		flCROSS,
+		flDIAGCROSS,
+		flFDIAGONAL,
+		flHORIZONTAL,
+		flSOLID
+	}
+
+	public enum EMapState
+	{
+		msNONE,
+		msZOOMABLE,
+		msSCROLLABLE,
+		msSHOWQUICKINFO = 4,
+		msDRAWBYCATEGORY = 8,
+		msSTOPPAINTING = 16
+	}
+
+	public enum ELayerState
+	{
+		lsNONE,
+		lsVISIBLE,
+		lsSELECTABLE,
+		lsALLSELECTABLE = 4,
+		lsDROPABLE = 8,
+		lsSHOWQUICKINFO = 16,
+		lsSUPPORTSELECTION = 32,
+		lsEXCLUSIVESELECTABLE = 64,
+		lsSUPPORTQUICKINFO = 128
+	}
+
+	public enum EPaintQuality
+	{
+		pqVERYLOW,
+		pqLOW,
+		pqMEDIUM,
+		pqHIGH,
+		pqVERYHIGH
+	}
+
+	public enum ERefreshType
+	{
+		rtALL,
+		rtCACHE,
+		rtNO
+	}
+
+	public enum ENavigateFlags
+	{
+		navCHANGE,
+		navCHECK = 1,
+		navNOHISTORY = 2,
+		navNEWDC = 4,
+		navNOREFRESH = 8
+	}
+
+	public enum EObjectAlign
+	{
+		oaHLEFT = 1,
+		oaHCENTER = 2,
+		oaHRIGHT = 4,
+		oaVTOP = 8,
+		oaVCENTER = 16,
+		oaVBOTTOM = 32
+	}
+
+	public enum EFilterCondition
+	{
+		fcSQL_AND = 1,
+		fcSQL_OR,
+		fcSQL_LIKE,
+		fcSQL_NOT_LIKE,
+		fcSQL_IN,
+		fcSQL_NOT_IN
+	}
+
+	public enum EClipFlags
+	{
+		clpCHECK = 1,
+		clpINSERT,
+		clpARRANGE = 4,
+		clpCHECKINSIDE = 8,
+		clpREMOVE = 16
+	}
+
+	public enum ECoordFormat
+	{
+		cfLOGICAL,
+		cfPIXEL,
+		cfSUPERKONFORM,
+		cfMERCATOR,
+		cfGEODECIMAL,
+		cfGEOMINSEK,
+		cfUTM,
+		cfGK,
+		cfUSAKONF
+	}
+
+	public enum EPrintMode
+	{
+		pmBITMAP,
+		pmDIRECT,
+		pmCOPYFROMCACHE
+	}
+
+	public enum EFilterType
+	{
+		ftID,
+		ftGEOFLAG,
+		ftPENCOLOR,
+		ftBRUSHCOLOR,
+		ftPENWIDTH,
+		ftPENSTYLE,
+		ftFILLSTYLE,
+		ftOBJECTGROUP,
+		ftDESCRIPTION,
+		ftTEXTOUT,
+		ftTEXTCOLOR,
+		ftBKCOLOR,
+		ftTEXTALIGN,
+		ftOBJECTALIGN,
+		ftTEXTFONT,
+		ftIMAGEFILE,
+		ftSTRETCH,
+		ftLAYER,
+		ftMAXSCALE,
+		ftOBJECTTYPE,
+		ftOBJECTPOINT,
+		ftNUMBEROFPOINTS,
+		ftNONE,
+		ftCOUNT
+	}
+
+	public enum EPaintMode
+	{
+		pmDISPLAY = 1,
+		pmPRINT = 2,
+		pmBEGINPAINT = 4,
+		pmPREBITMAP = 8,
+		pmPOSTBITMAP = 16,
+		pmPOSTPAINT = 32,
+		pmNEXTLAYERPAINT = 64,
+		pmCONTINUEPAINT = 128
+	}
+
+	public enum EFilterShape
+	{
+		fsNONE,
+		fsTRIANGLE,
+		fsDIAMOND,
+		fsPENTAGON,
+		fsHEXAGON,
+		fsSTAR,
+		fsSQUARE,
+		fsELLIPSE,
+		fsLINE,
+		fsARROW,
+		fsPOLYGON,
+		fsPOLYLINE,
+		fsPOINT,
+		fsTEXT,
+		fsTEXTBOX,
+		fsPUSHPIN,
+		fsPICTURE,
+		fsHIGHLIGHT,
+		fsCOUNT
+	}
+
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed class IMEInteractorEvent_SinkHelper : IMEInteractorEvent
+	{
+		public void DoubleClickEvent()
+		{
+			bool flag = this.m_DoubleClickEventDelegate != null;
+			if (flag)
+			{
+				this.m_DoubleClickEventDelegate();
+			}
+		}
+
+		public void SingleClickEvent(EFilterShape eShape)
+		{
+			bool flag = this.m_SingleClickEventDelegate != null;
+			if (flag)
+			{
+				this.m_SingleClickEventDelegate(eShape);
+			}
+		}
+
+		public void DeleteObjectEvent()
+		{
+			bool flag = this.m_DeleteObjectEventDelegate != null;
+			if (flag)
+			{
+				this.m_DeleteObjectEventDelegate();
+			}
+		}
+
+		internal IMEInteractorEvent_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+			this.m_DoubleClickEventDelegate = null;
+			this.m_SingleClickEventDelegate = null;
+			this.m_DeleteObjectEventDelegate = null;
+		}
+
+		public int m_dwCookie;
+
+		public IMEInteractorEvent_DoubleClickEventEventHandler m_DoubleClickEventDelegate;
+
+		public IMEInteractorEvent_SingleClickEventEventHandler m_SingleClickEventDelegate;
+
+		public IMEInteractorEvent_DeleteObjectEventEventHandler m_DeleteObjectEventDelegate;
+	}
+
+	internal sealed partial class IMEInteractorEvent_EventProvider : IMEInteractorEvent_Event, IDisposable
+	{
+		private void Init()
+		{
+			IConnectionPoint connectionPoint = null;
+			Guid guid = new Guid(new byte[]
+			{
+				174,
+				150,
+				231,
+				70,
+				254,
+				110,
+				177,
+				79,
+				135,
+				84,
+				190,
+				91,
+				251,
+				62,
+				198,
+				199
+			});
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public event IMEInteractorEvent_DoubleClickEventEventHandler DoubleClickEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = new IMEInteractorEvent_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out cookie);
+					imeinteractorEvent_SinkHelper.m_dwCookie = cookie;
+					imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imeinteractorEvent_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = (IMEInteractorEvent_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate != null && imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imeinteractorEvent_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public event IMEInteractorEvent_SingleClickEventEventHandler SingleClickEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = new IMEInteractorEvent_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out cookie);
+					imeinteractorEvent_SinkHelper.m_dwCookie = cookie;
+					imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imeinteractorEvent_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = (IMEInteractorEvent_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate != null && imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imeinteractorEvent_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public event IMEInteractorEvent_DeleteObjectEventEventHandler DeleteObjectEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = new IMEInteractorEvent_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out cookie);
+					imeinteractorEvent_SinkHelper.m_dwCookie = cookie;
+					imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imeinteractorEvent_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = (IMEInteractorEvent_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate != null && imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imeinteractorEvent_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public IMEInteractorEvent_EventProvider(object connectionPointContainer)
+		{
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+		}
+
+		public void Dispose()
+		{
+			this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			GC.SuppressFinalize(this);
+		}
+
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+	}
+
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class IMEDispatchEvents_SinkHelper : IMEDispatchEvents
+	{
+		public void DeleteObjectsEvent()
+		{
+			bool flag = this.m_DeleteObjectsEventDelegate != null;
+			if (flag)
+			{
+				this.m_DeleteObjectsEventDelegate();
+			}
+		}
+
+		public void SingleClickEvent(EFilterShape eShape)
+		{
+			bool flag = this.m_SingleClickEventDelegate != null;
+			if (flag)
+			{
+				this.m_SingleClickEventDelegate(eShape);
+			}
+		}
+
+		public void DoubleClickEvent()
+		{
+			bool flag = this.m_DoubleClickEventDelegate != null;
+			if (flag)
+			{
+				this.m_DoubleClickEventDelegate();
+			}
+		}
+
+		internal IMEDispatchEvents_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+			this.m_DeleteObjectsEventDelegate = null;
+			this.m_SingleClickEventDelegate = null;
+			this.m_DoubleClickEventDelegate = null;
+		}
+
+		public int m_dwCookie;
+
+		public IMEDispatchEvents_DeleteObjectsEventEventHandler m_DeleteObjectsEventDelegate;
+
+		public IMEDispatchEvents_SingleClickEventEventHandler m_SingleClickEventDelegate;
+
+		public IMEDispatchEvents_DoubleClickEventEventHandler m_DoubleClickEventDelegate;
+	}
+
+	internal sealed partial class IMEDispatchEvents_EventProvider : IMEDispatchEvents_Event, IDisposable
+	{
+		private void Init()
+		{
+			IConnectionPoint connectionPoint = null;
+			Guid guid = new Guid(new byte[]
+			{
+				212,
+				124,
+				131,
+				46,
+				34,
+				22,
+				23,
+				68,
+				133,
+				112,
+				106,
+				129,
+				196,
+				3,
+				103,
+				74
+			});
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public event IMEDispatchEvents_DeleteObjectsEventEventHandler DeleteObjectsEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = new IMEDispatchEvents_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out cookie);
+					imedispatchEvents_SinkHelper.m_dwCookie = cookie;
+					imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imedispatchEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = (IMEDispatchEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate != null && imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imedispatchEvents_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public event IMEDispatchEvents_SingleClickEventEventHandler SingleClickEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = new IMEDispatchEvents_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out cookie);
+					imedispatchEvents_SinkHelper.m_dwCookie = cookie;
+					imedispatchEvents_SinkHelper.m_SingleClickEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imedispatchEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = (IMEDispatchEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imedispatchEvents_SinkHelper.m_SingleClickEventDelegate != null && imedispatchEvents_SinkHelper.m_SingleClickEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imedispatchEvents_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public event IMEDispatchEvents_DoubleClickEventEventHandler DoubleClickEvent
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_ConnectionPoint == null;
+					if (flag)
+					{
+						this.Init();
+					}
+					IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = new IMEDispatchEvents_SinkHelper();
+					int cookie;
+					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out cookie);
+					imedispatchEvents_SinkHelper.m_dwCookie = cookie;
+					imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(imedispatchEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					bool flag = this.m_aEventSinkHelpers != null;
+					if (flag)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						int num = 0;
+						bool flag2 = num < count;
+						while (flag2)
+						{
+							IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = (IMEDispatchEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+							bool flag3 = imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate != null && imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate.Equals(value);
+							if (flag3)
+							{
+								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_ConnectionPoint.Unadvise(imedispatchEvents_SinkHelper.m_dwCookie);
+								bool flag4 = count > 1;
+								if (!flag4)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							num++;
+							flag2 = (num < count);
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		public IMEDispatchEvents_EventProvider(object connectionPointContainer)
+		{
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+		}
+
+		public void Dispose()
+		{
+			this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			GC.SuppressFinalize(this);
+		}
+
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		private ArrayList m_aEventSinkHelpers;
+
+		private IConnectionPoint m_ConnectionPoint;
+	}
+}
