@@ -333,6 +333,12 @@ namespace MELib
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     public class MEInteractorClass : MELib.IMapInteractor, MELib.MEInteractor, MELib.IMEInteractorEvent_Event, MELib.IMEInteractor
     {
+        public virtual extern event MELib.IMEInteractorEvent_DoubleClickEventEventHandler DoubleClickEvent;
+        
+        public virtual extern event MELib.IMEInteractorEvent_SingleClickEventEventHandler SingleClickEvent;
+        
+        public virtual extern event MELib.IMEInteractorEvent_DeleteObjectEventEventHandler DeleteObjectEvent;
+        
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void get_Priority(out uint pVal);
         

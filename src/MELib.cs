@@ -154,8 +154,9 @@ namespace MELib
 			}
 		}
 
-		public void OnDrawItem(IMEView ps, ref object pDraw, ref bool pHandled)
+		public void OnDrawItem(IMEView ps, ref object pDraw, out bool pHandled)
 		{
+			pHandled = false;
 			bool flag = this.m_OnDrawItemDelegate != null;
 			if (flag)
 			{

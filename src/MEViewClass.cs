@@ -8,8 +8,13 @@ namespace MELib
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E1BA49FF-9D75-40DC-B04E-10A363A9C04A")]
     [ComImport, TypeLibType((short) 2)]
-    public class MEViewClass : ILayerView, MEView, IMEDispatchEvents_Event, ILayerView3, ILayerViewManager, ITemporaryObject, IMEView, IMEView2, IMEView3, IMEView4, IMEView5, IMEView6, IMEObject, IMEDispatch, IMEDispatch2, ILayer, IMEViewEvent_Event, IMEViewEvent2_Event
+    public class MEViewClass : ILayerView, MEView, IMEDispatchEvents_Event, ILayerView3, ILayerViewManager, ITemporaryObject, IMEView, IMEView2, IMEView3, IMEView4, IMEView5, IMEView6, IMEObject, IMEDispatch, IMEDispatch2, ILayer, IMEViewEvent2_Event
     {
+        public virtual extern event IMEDispatchEvents_DeleteObjectsEventEventHandler DeleteObjectsEvent;
+        public virtual extern event IMEDispatchEvents_SingleClickEventEventHandler SingleClickEvent;
+        public virtual extern event IMEDispatchEvents_DoubleClickEventEventHandler DoubleClickEvent;
+        public virtual extern event IMEViewEvent_SaveControlEventEventHandler_2 SaveControlEvent;
+        public virtual extern event IMEViewEvent2_OnDrawItemEventHandler OnDrawItem;
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void put_MapView([In, MarshalAs(UnmanagedType.IUnknown)] object newVal);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -18,4 +18,11 @@ namespace MELib
 
 	[ComVisible(false)]
 	public delegate void IMEViewEvent_SaveControlEventEventHandler_2(sbyte bSaveResult);
+
+	[ComVisible(false)]
+	[ComEventInterface(typeof(IMEViewEvent), typeof(IMEViewEvent_EventProvider))]
+	public interface IMEViewEvent_Event
+	{
+		event IMEViewEvent_SaveControlEventEventHandler SaveControlEvent;
+	}
 }

@@ -17,4 +17,12 @@ namespace MELib
 
 	[ComVisible(false)]
 	public delegate void IMEViewEvent2_OnDrawItemEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMEView pMEView, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object pVarAttribute, out bool pbDrawItem);
+
+	[ComVisible(false)]
+	[ComEventInterface(typeof(IMEViewEvent2), typeof(IMEViewEvent2_EventProvider))]
+	public interface IMEViewEvent2_Event
+	{
+		event IMEViewEvent_SaveControlEventEventHandler_2 SaveControlEvent;
+		event IMEViewEvent2_OnDrawItemEventHandler OnDrawItem;
+	}
 }

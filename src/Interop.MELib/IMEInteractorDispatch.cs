@@ -1,0 +1,9 @@
+namespace MELib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("52C40A2A-DE74-492F-86C4-AB44BBA0ABBF"), TypeLibType((short) 4160)]
+    public interface IMEInteractorDispatch
+    {
+    }
+}
