@@ -31,7 +31,7 @@ foreach (string word in args)
 	string arg = parts.Length > 1 ? parts[1] : null;
 	switch (parts[0])
 	{
-		case "click" when Enum.TryParse(arg, out EFilterShape shape) && Enum.IsDefined(shape):
+		case "click" when Enum.TryParse(arg, out EFilterShape shape) && Enum.IsDefined(shape) && !arg.Contains(','):
 			view.Raise<IMEDispatchEvents>(s => s.SingleClickEvent(shape));
 			interactor.Raise<IMEInteractorEvent>(s => s.SingleClickEvent(shape));
 			break;
