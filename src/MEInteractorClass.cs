@@ -4,7 +4,7 @@ namespace MELib
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("MELib.IMEInteractorEvent\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("BD154384-4D1B-4D72-A65D-BFA215D195D6")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MEInteractorClass : MELib.IMapInteractor, MELib.MEInteractor, MELib.IMEInteractorEvent_Event, MELib.IMEInteractor
     {
         public virtual extern event MELib.IMEInteractorEvent_DoubleClickEventEventHandler DoubleClickEvent;

@@ -2,7 +2,7 @@ namespace MELib
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("57FC9505-ACB1-47F7-ABF1-51EA3856FEC1")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface INavigate
     {
         
@@ -75,7 +75,7 @@ namespace MELib
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("8E207A5E-22B5-11D1-B21C-0000C0275AC8")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface INotificationSet
     {
         
@@ -155,7 +155,7 @@ namespace MELib
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("6FB54801-5492-11D3-9B83-00E0290CD0E3")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface INotificationSet2 : MELib.INotificationSet
     {
         
@@ -271,7 +271,7 @@ namespace MELib
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("9E8D08E0-0C11-40E5-8125-3450F1BF2BE1")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ITemporaryDataSet
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -283,7 +283,7 @@ namespace MELib
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("F9D4EA27-297D-4908-B8A6-DB1E000F8024")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ITemporaryObject
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -298,7 +298,7 @@ namespace MELib
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0A86A069-6322-4685-9B4C-41FD4BA476F7")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ITransform
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

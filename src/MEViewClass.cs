@@ -7,7 +7,7 @@ namespace MELib
     [ComSourceInterfaces("MELib.IMEDispatchEvents\0MELib.IMEViewEvent\0MELib.IMEViewEvent2\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E1BA49FF-9D75-40DC-B04E-10A363A9C04A")]
-    [ComImport, TypeLibType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MEViewClass : ILayerView, MEView, IMEDispatchEvents_Event, ILayerView3, ILayerViewManager, ITemporaryObject, IMEView, IMEView2, IMEView3, IMEView4, IMEView5, IMEView6, IMEObject, IMEDispatch, IMEDispatch2, ILayer, IMEViewEvent2_Event
     {
         public virtual extern event IMEDispatchEvents_DeleteObjectsEventEventHandler DeleteObjectsEvent;

@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("2436C160-460C-47BE-851B-8F03CE07C0E9"), InterfaceType((short) 1), TypeLibType(1)]
+    [ComImport, Guid("2436C160-460C-47BE-851B-8F03CE07C0E9"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FAppObject)]
     public interface ILayerCommando : ILayerGeoSearch
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

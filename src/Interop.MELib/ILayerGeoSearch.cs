@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D217DC5A-AC7D-4829-A33E-EF1B188D3B98"), InterfaceType((short) 1), TypeLibType(1), ComImport]
+    [Guid("D217DC5A-AC7D-4829-A33E-EF1B188D3B98"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FAppObject), ComImport]
     public interface ILayerGeoSearch
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("8075AB65-7E2A-4599-BE06-6E9DA55BB3E8"), InterfaceType((short) 1), TypeLibType(1)]
+    [ComImport, Guid("8075AB65-7E2A-4599-BE06-6E9DA55BB3E8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FAppObject)]
     public interface ILayerModel
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("3F47A891-4259-4C8D-8AB1-2A300215B447"), InterfaceType((short) 1), TypeLibType(1), ComImport]
+    [Guid("3F47A891-4259-4C8D-8AB1-2A300215B447"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FAppObject), ComImport]
     public interface ILayerModelManager
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("EECD7951-31BE-418C-9F61-57A1E9BCF7B3"), InterfaceType((short) 1), TypeLibType(1)]
+    [ComImport, Guid("EECD7951-31BE-418C-9F61-57A1E9BCF7B3"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FAppObject)]
     public interface ILayerPresenter
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

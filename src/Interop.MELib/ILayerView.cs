@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("B5568174-2AF6-4025-9DF0-BE3FC0411338"), TypeLibType(1), ComImport, InterfaceType((short) 1)]
+    [Guid("B5568174-2AF6-4025-9DF0-BE3FC0411338"), TypeLibType(TypeLibTypeFlags.FAppObject), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILayerView
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

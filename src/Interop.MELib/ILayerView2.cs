@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("92E2D253-7283-45CF-8150-0B08C5885586"), InterfaceType((short) 1), TypeLibType(1), ComImport]
+    [Guid("92E2D253-7283-45CF-8150-0B08C5885586"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FAppObject), ComImport]
     public interface ILayerView2 : ILayerView
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("B27F3D69-EE2B-4DD9-85A2-89A6F84A8215"), InterfaceType((short) 1), ComImport, TypeLibType(1)]
+    [Guid("B27F3D69-EE2B-4DD9-85A2-89A6F84A8215"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport, TypeLibType(TypeLibTypeFlags.FAppObject)]
     public interface ILayerView3 : ILayerView2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

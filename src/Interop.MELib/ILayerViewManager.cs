@@ -4,7 +4,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("B7AFEB49-8C4F-4534-9594-CAC315471D0E"), TypeLibType(1), InterfaceType((short) 1), ComImport]
+    [Guid("B7AFEB49-8C4F-4534-9594-CAC315471D0E"), TypeLibType(TypeLibTypeFlags.FAppObject), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface ILayerViewManager
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -3,7 +3,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("B4773185-56D7-4D47-AC57-56EBA764C9B3"), TypeLibType((short) 4160)]
+    [ComImport, Guid("B4773185-56D7-4D47-AC57-56EBA764C9B3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMEDispatch
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0AA30423-3B5E-4E1C-9FD2-31E72D6EE252"), TypeLibType((short) 4160)]
+    [ComImport, Guid("0AA30423-3B5E-4E1C-9FD2-31E72D6EE252"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IMEDispatch2 : IMEDispatch
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("D23341C9-4CFA-4E9A-A1DF-FA1176D6BFE8"), InterfaceType((short) 1)]
+    [ComImport, Guid("D23341C9-4CFA-4E9A-A1DF-FA1176D6BFE8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMEInteractor
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

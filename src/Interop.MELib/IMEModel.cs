@@ -3,7 +3,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("58A7DFF2-26E7-49F8-8253-9E0A4E9A52B2"), InterfaceType((short) 1)]
+    [ComImport, Guid("58A7DFF2-26E7-49F8-8253-9E0A4E9A52B2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMEModel
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

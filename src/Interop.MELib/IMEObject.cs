@@ -3,7 +3,7 @@ namespace MELib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F16160AF-F721-4C08-8271-85FBF1FD7B84"), InterfaceType((short) 1)]
+    [ComImport, Guid("F16160AF-F721-4C08-8271-85FBF1FD7B84"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMEObject
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
