@@ -35,25 +35,7 @@ namespace MELib
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid guid = new Guid(new byte[]
-			{
-				192,
-				69,
-				227,
-				176,
-				204,
-				50,
-				156,
-				65,
-				148,
-				26,
-				51,
-				53,
-				246,
-				236,
-				180,
-				174
-			});
+			Guid guid = typeof(IMEViewEvent).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -183,25 +165,7 @@ namespace MELib
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid guid = new Guid(new byte[]
-			{
-				226,
-				217,
-				232,
-				7,
-				79,
-				85,
-				233,
-				70,
-				175,
-				145,
-				216,
-				111,
-				111,
-				218,
-				1,
-				105
-			});
+			Guid guid = typeof(IMEViewEvent2).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -595,25 +559,7 @@ namespace MELib
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid guid = new Guid(new byte[]
-			{
-				174,
-				150,
-				231,
-				70,
-				254,
-				110,
-				177,
-				79,
-				135,
-				84,
-				190,
-				91,
-				251,
-				62,
-				198,
-				199
-			});
+			Guid guid = typeof(IMEInteractorEvent).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -882,25 +828,7 @@ namespace MELib
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid guid = new Guid(new byte[]
-			{
-				212,
-				124,
-				131,
-				46,
-				34,
-				22,
-				23,
-				68,
-				133,
-				112,
-				106,
-				129,
-				196,
-				3,
-				103,
-				74
-			});
+			Guid guid = typeof(IMEDispatchEvents).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
 			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
