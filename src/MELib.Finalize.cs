@@ -10,18 +10,15 @@ namespace MELib
 			Monitor.Enter(this);
 			try
 			{
-				bool flag = this.m_ConnectionPoint != null;
-				if (flag)
+				if (this.m_ConnectionPoint != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
 					int num = 0;
-					bool flag2 = num < count;
-					while (flag2)
+					while (num < count)
 					{
 						IMEViewEvent_SinkHelper imeviewEvent_SinkHelper = (IMEViewEvent_SinkHelper)this.m_aEventSinkHelpers[num];
 						this.m_ConnectionPoint.Unadvise(imeviewEvent_SinkHelper.m_dwCookie);
 						num++;
-						flag2 = (num < count);
 					}
 					Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;
@@ -45,18 +42,15 @@ namespace MELib
 			Monitor.Enter(this);
 			try
 			{
-				bool flag = this.m_ConnectionPoint != null;
-				if (flag)
+				if (this.m_ConnectionPoint != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
 					int num = 0;
-					bool flag2 = num < count;
-					while (flag2)
+					while (num < count)
 					{
 						IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = (IMEViewEvent2_SinkHelper)this.m_aEventSinkHelpers[num];
 						this.m_ConnectionPoint.Unadvise(imeviewEvent2_SinkHelper.m_dwCookie);
 						num++;
-						flag2 = (num < count);
 					}
 					Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;
@@ -80,18 +74,15 @@ namespace MELib
 			Monitor.Enter(this);
 			try
 			{
-				bool flag = this.m_ConnectionPoint != null;
-				if (flag)
+				if (this.m_ConnectionPoint != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
 					int num = 0;
-					bool flag2 = num < count;
-					while (flag2)
+					while (num < count)
 					{
 						IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = (IMEInteractorEvent_SinkHelper)this.m_aEventSinkHelpers[num];
 						this.m_ConnectionPoint.Unadvise(imeinteractorEvent_SinkHelper.m_dwCookie);
 						num++;
-						flag2 = (num < count);
 					}
 					Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;
@@ -115,18 +106,15 @@ namespace MELib
 			Monitor.Enter(this);
 			try
 			{
-				bool flag = this.m_ConnectionPoint != null;
-				if (flag)
+				if (this.m_ConnectionPoint != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
 					int num = 0;
-					bool flag2 = num < count;
-					while (flag2)
+					while (num < count)
 					{
 						IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = (IMEDispatchEvents_SinkHelper)this.m_aEventSinkHelpers[num];
 						this.m_ConnectionPoint.Unadvise(imedispatchEvents_SinkHelper.m_dwCookie);
 						num++;
-						flag2 = (num < count);
 					}
 					Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;

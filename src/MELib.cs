@@ -12,8 +12,7 @@ namespace MELib
 	{
 		public void SaveControlEvent(sbyte a)
 		{
-			bool flag = this.m_SaveControlEventDelegate != null;
-			if (flag)
+			if (this.m_SaveControlEventDelegate != null)
 			{
 				this.m_SaveControlEventDelegate(a);
 			}
@@ -34,10 +33,8 @@ namespace MELib
 	{
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			Guid guid = typeof(IMEViewEvent).GUID;
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -48,15 +45,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEViewEvent_SinkHelper imeviewEvent_SinkHelper = new IMEViewEvent_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imeviewEvent_SinkHelper, out cookie);
-					imeviewEvent_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imeviewEvent_SinkHelper, out imeviewEvent_SinkHelper.m_dwCookie);
 					imeviewEvent_SinkHelper.m_SaveControlEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imeviewEvent_SinkHelper);
 				}
@@ -70,22 +64,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEViewEvent_SinkHelper imeviewEvent_SinkHelper = (IMEViewEvent_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imeviewEvent_SinkHelper.m_SaveControlEventDelegate != null && imeviewEvent_SinkHelper.m_SaveControlEventDelegate.Equals(value);
-							if (flag3)
+							if (imeviewEvent_SinkHelper.m_SaveControlEventDelegate != null && imeviewEvent_SinkHelper.m_SaveControlEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imeviewEvent_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -94,7 +84,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -129,8 +118,7 @@ namespace MELib
 	{
 		public void SaveControlEvent(sbyte a)
 		{
-			bool flag = this.m_SaveControlEventDelegate != null;
-			if (flag)
+			if (this.m_SaveControlEventDelegate != null)
 			{
 				this.m_SaveControlEventDelegate(a);
 			}
@@ -139,8 +127,7 @@ namespace MELib
 		public void OnDrawItem(IMEView ps, ref object pDraw, out bool pHandled)
 		{
 			pHandled = false;
-			bool flag = this.m_OnDrawItemDelegate != null;
-			if (flag)
+			if (this.m_OnDrawItemDelegate != null)
 			{
 				this.m_OnDrawItemDelegate(ps, ref pDraw, out pHandled);
 			}
@@ -164,10 +151,8 @@ namespace MELib
 	{
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			Guid guid = typeof(IMEViewEvent2).GUID;
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -178,15 +163,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = new IMEViewEvent2_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imeviewEvent2_SinkHelper, out cookie);
-					imeviewEvent2_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imeviewEvent2_SinkHelper, out imeviewEvent2_SinkHelper.m_dwCookie);
 					imeviewEvent2_SinkHelper.m_SaveControlEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imeviewEvent2_SinkHelper);
 				}
@@ -200,22 +182,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = (IMEViewEvent2_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imeviewEvent2_SinkHelper.m_SaveControlEventDelegate != null && imeviewEvent2_SinkHelper.m_SaveControlEventDelegate.Equals(value);
-							if (flag3)
+							if (imeviewEvent2_SinkHelper.m_SaveControlEventDelegate != null && imeviewEvent2_SinkHelper.m_SaveControlEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imeviewEvent2_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -224,7 +202,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -242,15 +219,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = new IMEViewEvent2_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imeviewEvent2_SinkHelper, out cookie);
-					imeviewEvent2_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imeviewEvent2_SinkHelper, out imeviewEvent2_SinkHelper.m_dwCookie);
 					imeviewEvent2_SinkHelper.m_OnDrawItemDelegate = value;
 					this.m_aEventSinkHelpers.Add(imeviewEvent2_SinkHelper);
 				}
@@ -264,22 +238,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEViewEvent2_SinkHelper imeviewEvent2_SinkHelper = (IMEViewEvent2_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imeviewEvent2_SinkHelper.m_OnDrawItemDelegate != null && imeviewEvent2_SinkHelper.m_OnDrawItemDelegate.Equals(value);
-							if (flag3)
+							if (imeviewEvent2_SinkHelper.m_OnDrawItemDelegate != null && imeviewEvent2_SinkHelper.m_OnDrawItemDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imeviewEvent2_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -288,7 +258,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -512,8 +481,7 @@ namespace MELib
 	{
 		public void DoubleClickEvent()
 		{
-			bool flag = this.m_DoubleClickEventDelegate != null;
-			if (flag)
+			if (this.m_DoubleClickEventDelegate != null)
 			{
 				this.m_DoubleClickEventDelegate();
 			}
@@ -521,8 +489,7 @@ namespace MELib
 
 		public void SingleClickEvent(EFilterShape eShape)
 		{
-			bool flag = this.m_SingleClickEventDelegate != null;
-			if (flag)
+			if (this.m_SingleClickEventDelegate != null)
 			{
 				this.m_SingleClickEventDelegate(eShape);
 			}
@@ -530,8 +497,7 @@ namespace MELib
 
 		public void DeleteObjectEvent()
 		{
-			bool flag = this.m_DeleteObjectEventDelegate != null;
-			if (flag)
+			if (this.m_DeleteObjectEventDelegate != null)
 			{
 				this.m_DeleteObjectEventDelegate();
 			}
@@ -558,10 +524,8 @@ namespace MELib
 	{
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			Guid guid = typeof(IMEInteractorEvent).GUID;
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -572,15 +536,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = new IMEInteractorEvent_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out cookie);
-					imeinteractorEvent_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out imeinteractorEvent_SinkHelper.m_dwCookie);
 					imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imeinteractorEvent_SinkHelper);
 				}
@@ -594,22 +555,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = (IMEInteractorEvent_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate != null && imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate.Equals(value);
-							if (flag3)
+							if (imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate != null && imeinteractorEvent_SinkHelper.m_DoubleClickEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imeinteractorEvent_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -618,7 +575,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -636,15 +592,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = new IMEInteractorEvent_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out cookie);
-					imeinteractorEvent_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out imeinteractorEvent_SinkHelper.m_dwCookie);
 					imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imeinteractorEvent_SinkHelper);
 				}
@@ -658,22 +611,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = (IMEInteractorEvent_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate != null && imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate.Equals(value);
-							if (flag3)
+							if (imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate != null && imeinteractorEvent_SinkHelper.m_SingleClickEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imeinteractorEvent_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -682,7 +631,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -700,15 +648,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = new IMEInteractorEvent_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out cookie);
-					imeinteractorEvent_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imeinteractorEvent_SinkHelper, out imeinteractorEvent_SinkHelper.m_dwCookie);
 					imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imeinteractorEvent_SinkHelper);
 				}
@@ -722,22 +667,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEInteractorEvent_SinkHelper imeinteractorEvent_SinkHelper = (IMEInteractorEvent_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate != null && imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate.Equals(value);
-							if (flag3)
+							if (imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate != null && imeinteractorEvent_SinkHelper.m_DeleteObjectEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imeinteractorEvent_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -746,7 +687,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -781,8 +721,7 @@ namespace MELib
 	{
 		public void DeleteObjectsEvent()
 		{
-			bool flag = this.m_DeleteObjectsEventDelegate != null;
-			if (flag)
+			if (this.m_DeleteObjectsEventDelegate != null)
 			{
 				this.m_DeleteObjectsEventDelegate();
 			}
@@ -790,8 +729,7 @@ namespace MELib
 
 		public void SingleClickEvent(EFilterShape eShape)
 		{
-			bool flag = this.m_SingleClickEventDelegate != null;
-			if (flag)
+			if (this.m_SingleClickEventDelegate != null)
 			{
 				this.m_SingleClickEventDelegate(eShape);
 			}
@@ -799,8 +737,7 @@ namespace MELib
 
 		public void DoubleClickEvent()
 		{
-			bool flag = this.m_DoubleClickEventDelegate != null;
-			if (flag)
+			if (this.m_DoubleClickEventDelegate != null)
 			{
 				this.m_DoubleClickEventDelegate();
 			}
@@ -827,10 +764,8 @@ namespace MELib
 	{
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			Guid guid = typeof(IMEDispatchEvents).GUID;
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -841,15 +776,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = new IMEDispatchEvents_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out cookie);
-					imedispatchEvents_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out imedispatchEvents_SinkHelper.m_dwCookie);
 					imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imedispatchEvents_SinkHelper);
 				}
@@ -863,22 +795,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = (IMEDispatchEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate != null && imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate.Equals(value);
-							if (flag3)
+							if (imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate != null && imedispatchEvents_SinkHelper.m_DeleteObjectsEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imedispatchEvents_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -887,7 +815,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -905,15 +832,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = new IMEDispatchEvents_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out cookie);
-					imedispatchEvents_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out imedispatchEvents_SinkHelper.m_dwCookie);
 					imedispatchEvents_SinkHelper.m_SingleClickEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imedispatchEvents_SinkHelper);
 				}
@@ -927,22 +851,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = (IMEDispatchEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imedispatchEvents_SinkHelper.m_SingleClickEventDelegate != null && imedispatchEvents_SinkHelper.m_SingleClickEventDelegate.Equals(value);
-							if (flag3)
+							if (imedispatchEvents_SinkHelper.m_SingleClickEventDelegate != null && imedispatchEvents_SinkHelper.m_SingleClickEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imedispatchEvents_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -951,7 +871,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
@@ -969,15 +888,12 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
 					IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = new IMEDispatchEvents_SinkHelper();
-					int cookie;
-					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out cookie);
-					imedispatchEvents_SinkHelper.m_dwCookie = cookie;
+					this.m_ConnectionPoint.Advise(imedispatchEvents_SinkHelper, out imedispatchEvents_SinkHelper.m_dwCookie);
 					imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(imedispatchEvents_SinkHelper);
 				}
@@ -991,22 +907,18 @@ namespace MELib
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						int num = 0;
-						bool flag2 = num < count;
-						while (flag2)
+						while (num < count)
 						{
 							IMEDispatchEvents_SinkHelper imedispatchEvents_SinkHelper = (IMEDispatchEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							bool flag3 = imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate != null && imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate.Equals(value);
-							if (flag3)
+							if (imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate != null && imedispatchEvents_SinkHelper.m_DoubleClickEventDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(imedispatchEvents_SinkHelper.m_dwCookie);
-								bool flag4 = count > 1;
-								if (!flag4)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -1015,7 +927,6 @@ namespace MELib
 								break;
 							}
 							num++;
-							flag2 = (num < count);
 						}
 					}
 				}
