@@ -10,11 +10,11 @@ namespace MELib
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class IMEViewEvent_SinkHelper : IMEViewEvent
 	{
-		public void SaveControlEvent(sbyte a)
+		public void SaveControlEvent(sbyte bSaveResult)
 		{
 			if (this.m_SaveControlEventDelegate != null)
 			{
-				this.m_SaveControlEventDelegate(a);
+				this.m_SaveControlEventDelegate(bSaveResult);
 			}
 		}
 
@@ -116,20 +116,20 @@ namespace MELib
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class IMEViewEvent2_SinkHelper : IMEViewEvent2
 	{
-		public void SaveControlEvent(sbyte a)
+		public void SaveControlEvent(sbyte bSaveResult)
 		{
 			if (this.m_SaveControlEventDelegate != null)
 			{
-				this.m_SaveControlEventDelegate(a);
+				this.m_SaveControlEventDelegate(bSaveResult);
 			}
 		}
 
-		public void OnDrawItem(IMEView ps, ref object pDraw, out bool pHandled)
+		public void OnDrawItem(IMEView pMEView, ref object pVarAttribute, out bool pbDrawItem)
 		{
-			pHandled = false;
+			pbDrawItem = false;
 			if (this.m_OnDrawItemDelegate != null)
 			{
-				this.m_OnDrawItemDelegate(ps, ref pDraw, out pHandled);
+				this.m_OnDrawItemDelegate(pMEView, ref pVarAttribute, out pbDrawItem);
 			}
 		}
 
